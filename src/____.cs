@@ -111,8 +111,8 @@ namespace GLabel
 
 		/// <summary>
 		/// Fills the template list and restores the print options from setup.ini, section 시럽설정.
-		/// Only the exact value "1" checks a box (for 횟수구분, "0" selects radio4); any other or
-		/// missing value leaves the designer default.
+		/// Only the exact value "1" checks a box (for 횟수구분, "0" selects radio4 and "1" radio3); any
+		/// other or missing value leaves the designer default.
 		/// </summary>
 		private void 출력구분_Load(object sender, EventArgs e)
 		{
@@ -137,6 +137,10 @@ namespace GLabel
 			if (flag2)
 			{
 				this.radio4.Checked = true;
+			}
+			else if (b == "1")
+			{
+				this.radio3.Checked = true;
 			}
 			string c = iniFile.Read("시럽출력", "시럽설정");
 			bool flag3 = c == "1";
@@ -273,14 +277,14 @@ namespace GLabel
 				total total = new total();
 				string b = "약품명";
 				string text2 = "";
-				// Rows.Count > 1 is required before reading the current row. With one or zero
-				// rows, the name and code defaults are used.
-				bool flag3 = this.grid1.Rows.Count > 1;
+				// The current row is read whenever there is one. With no rows, the name and code
+				// defaults are used.
+				bool flag3 = this.grid1.Rows.Count > 0;
 				if (flag3)
 				{
 					b = this.grid1.Rows[this.grid1.CurrentCell.RowIndex].Cells[2].Value.ToString();
 				}
-				bool flag4 = this.grid1.Rows.Count > 1;
+				bool flag4 = this.grid1.Rows.Count > 0;
 				if (flag4)
 				{
 					text2 = this.grid1.Rows[this.grid1.CurrentCell.RowIndex].Cells[0].Value.ToString();
@@ -1862,6 +1866,7 @@ namespace GLabel
 			this.ck2.TabIndex = 51;
 			this.ck2.Text = "시럽외용 출력";
 			this.ck2.UseVisualStyleBackColor = true;
+			this.ck2.CheckedChanged += this.ck2_CheckedChanged;
 			this.ck_크림.AutoSize = true;
 			this.ck_크림.Location = new Point(93, 62);
 			this.ck_크림.Name = "ck_크림";
