@@ -31,11 +31,11 @@ namespace GLabel
             foreach (string line in File.ReadAllLines(path, Encoding.UTF8))
             {
                 string text = line.Trim();
-                if (text.StartsWith("[") && text.EndsWith("]"))
+                if (섹션이름(text) != null)
                 {
-                    현재섹션 = text.Substring(1, text.Length - 2);
+                    현재섹션 = 섹션이름(text);
                 }
-                else if (현재섹션 == section && text.IndexOf('=') > 0 && text.Substring(0, text.IndexOf('=')).Trim() == key)
+                else if (현재섹션 == section && 키인가(text, key))
                 {
                     return text.Substring(text.IndexOf('=') + 1).Trim();
                 }
@@ -59,9 +59,9 @@ namespace GLabel
             for (int i = 0; i < lines.Count; i++)
             {
                 string text = lines[i].Trim();
-                if (text.StartsWith("[") && text.EndsWith("]"))
+                if (섹션이름(text) != null)
                 {
-                    현재섹션 = text.Substring(1, text.Length - 2);
+                    현재섹션 = 섹션이름(text);
                     if (현재섹션 == section)
                     {
                         섹션끝 = i + 1;
@@ -69,7 +69,7 @@ namespace GLabel
                 }
                 else if (현재섹션 == section)
                 {
-                    if (text.IndexOf('=') > 0 && text.Substring(0, text.IndexOf('=')).Trim() == key)
+                    if (키인가(text, key))
                     {
                         lines[i] = key + "=" + value;
                         Save(lines);
@@ -88,6 +88,19 @@ namespace GLabel
             }
             lines.Insert(섹션끝, key + "=" + value);
             Save(lines);
+        }
+
+        /// <summary>The name of a "[section]" line, else null.</summary>
+        static string 섹션이름(string text)
+        {
+            return text.StartsWith("[") && text.EndsWith("]") ? text.Substring(1, text.Length - 2) : null;
+        }
+
+        /// <summary>Whether a "key=value" line holds key.</summary>
+        static bool 키인가(string text, string key)
+        {
+            int 위치 = text.IndexOf('=');
+            return 위치 > 0 && text.Substring(0, 위치).Trim() == key;
         }
 
         void Save(List<string> lines)
