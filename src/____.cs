@@ -408,7 +408,7 @@ namespace GLabel
 					documentClass.EndPrint();
 				}
 				documentClass.Close();
-				this.pic1.ImageLocation = this.txtfolder + "temp.bmp";
+				this.pic1.Image = Image.FromStream(new MemoryStream(File.ReadAllBytes(this.txtfolder + "temp.bmp")));
 			}
 		}
 		/// <summary>

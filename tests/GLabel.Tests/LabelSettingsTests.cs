@@ -206,9 +206,9 @@ namespace GLabel.Tests
             ComboBox templates = Get<ComboBox>(form, "combo1");
 
             templates.SelectedIndex = templates.Items.IndexOf("basic.lbx");
+            Get<RadioButton>(form, "radio3").Checked = true;
 
-            Assert.True(File.Exists(bitmap));
-            Assert.EndsWith("basictemp.bmp", Get<PictureBox>(form, "pic1").ImageLocation);
+            Assert.Equal(new System.Drawing.Bitmap(new MemoryStream(File.ReadAllBytes(bitmap))).Size, Get<PictureBox>(form, "pic1").Image.Size);
         }
 
         [Fact]
