@@ -123,7 +123,7 @@ namespace GLabel
 			for (int i = 0; i < array.Length; i++)
 			{
 				FileInfo fileInfo = array[i];
-				this.combo1.Items.Add(fileInfo.Name);
+				this.combo1.Items.Add(fileInfo.FullName.Substring(directoryInfo.FullName.Length + 1));
 			}
 			IniFile iniFile = new IniFile("setup.ini");
 			string a = iniFile.Read("강제출력", "시럽설정");
@@ -364,7 +364,7 @@ namespace GLabel
 				// spelling.
 				documentClass.GetObject("objName").Text = "홍길동";
 				documentClass.GetObject("objhyoneng").Text = text11 + "/ " + b;
-				bool flag48 = empty8 != "";
+				bool flag48 = double.TryParse(empty8, out _);
 				if (flag48)
 				{
 					empty9 = "(" + (Convert.ToDouble(text10) * Convert.ToDouble(empty8)).ToString() + ")";
@@ -548,6 +548,10 @@ namespace GLabel
 		/// </summary>
 		private void grid1_CellClick(object sender, DataGridViewCellEventArgs e)
 		{
+			if (this.grid1.CurrentCell == null)
+			{
+				return;
+			}
 			this.설정초기화();
 			this.ck_use2.Enabled = true;
 			this.grp1.Enabled = true;
@@ -946,8 +950,8 @@ namespace GLabel
 		}
 
 		/// <summary>
-		/// Checked: enables and relists the per-dose rules. Unchecked, with 삭제구분 set: deletes only
-		/// the rows whose dose and frequency are both non-zero, keeping the 0/0 row.
+		/// Checked: enables and relists the per-dose rules. Unchecked, with 삭제구분 set: deletes the
+		/// rules and texts whose dose or frequency is non-zero, keeping the 0/0 ones.
 		/// </summary>
 		private void ck_use3_CheckedChanged(object sender, EventArgs e)
 		{
@@ -1023,9 +1027,9 @@ namespace GLabel
 				bool flag4 = !this.삭제구분;
 				if (!flag4)
 				{
-					text6 = "delete * from tbl_print where code = '" + SqlText(text5) + "' and yongryang <> '0' and hoi <> '0'";
+					text6 = "delete * from tbl_print where code = '" + SqlText(text5) + "' and (yongryang <> '0' or hoi <> '0')";
 					dbcon.update(text6, "main.mdb");
-					text6 = "delete * from tbl_bokyak where code = '" + SqlText(text5) + "' and yongryang <> '0' and hoi <> '0'";
+					text6 = "delete * from tbl_bokyak where code = '" + SqlText(text5) + "' and (yongryang <> '0' or hoisu <> '0')";
 					dbcon.update(text6, "main.mdb");
 					this.횟수.Text = "0";
 					this.용량.Text = "0";

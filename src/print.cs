@@ -38,7 +38,7 @@ namespace GLabel
                 doc.SetPrinter(printername, true);
                 doc.MarginBottom = 100;
                 doc.MarginTop = 100;
-                string yak = druginfo[1];
+                string yak = druginfo[1] ?? "";
                 if (yak!=null)
                 {
                     // Only the text before the first '(' is kept; a name with no '(' passes
@@ -110,7 +110,7 @@ namespace GLabel
                 
                 doc.GetObject("objName").Text = 환자정보[0];
                 doc.GetObject("objhyoneng").Text = phone + "/ " + yak;
-                if (only_watt != "")
+                if (double.TryParse(only_watt, out _))
                 {
                     // The bracketed figure is the total times only_watt; a total of 30 and
                     // only_watt of 0.5 give "(15)".

@@ -121,12 +121,15 @@ namespace GLabel
 
         /// <summary>
         /// The chosen folder is written to setup.ini, and for ocs "0" also to HYUP_ATC.ini under
-        /// the Windows folder.
+        /// the Windows folder. A cancelled dialog changes nothing.
         /// </summary>
         private void btn_경로_Click(object sender, EventArgs e)
         {
             FolderBrowserDialog folder = new FolderBrowserDialog();
-            folder.ShowDialog();
+            if (folder.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
             string path = folder.SelectedPath;
             txt_location.Text = path;
             IniFile myIni = new IniFile("setup.ini");

@@ -18,8 +18,8 @@ namespace GLabel
         }
 
         /// <summary>
-        /// Expects the birth date as yyyyMMdd, at least eight characters, and returns a two-digit
-        /// string.
+        /// Expects the birth date as yyyyMMdd, at least eight characters, and returns the age in whole
+        /// years, two digits at least.
         /// </summary>
         public string calculateage(string birth1)
         {
@@ -31,9 +31,12 @@ namespace GLabel
             DateTime myNow = new DateTime();
             myNow = DateTime.Now;
             myBirth = Convert.ToDateTime(birth1.ToString());
-            TimeSpan myAge = myNow.Subtract(myBirth);
-            DateTime myfAge = new DateTime(myAge.Ticks);
-            string age = myfAge.ToString("yy");
+            int myAge = myNow.Year - myBirth.Year;
+            if (myNow < myBirth.AddYears(myAge))
+            {
+                myAge--;
+            }
+            string age = myAge.ToString("00");
             return age;
             //===========여기까지==================
 

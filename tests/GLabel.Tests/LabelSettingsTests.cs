@@ -42,7 +42,7 @@ namespace GLabel.Tests
 
         private string[] Rules(string code)
         {
-            return Sql("select * from tbl_print where code = @p0 order by yongryang", code).Cast<System.Data.DataRow>()
+            return Sql("select * from tbl_print where code = @p0 order by yongryang, hoi", code).Cast<System.Data.DataRow>()
                 .Select(r => r["yongryang"] + "/" + r["hoi"] + "/" + r["gubun"]).ToArray();
         }
 
@@ -96,6 +96,7 @@ namespace GLabel.Tests
             Sql("INSERT INTO tbl_print (code,yongryang,hoi,gubun) VALUES (@p0, @p1, @p1, @p2), (@p0, @p3, @p4, @p1)", "641600190", "0", "1", "5", "3");
             Store("641600190", "0", "0", "진해");
             Open();
+            Call(form, "grid1_CellClick", Get<DataGridView>(form, "grid1"), new DataGridViewCellEventArgs(0, -1));
 
             Select("덱스트로");
 
@@ -127,6 +128,8 @@ namespace GLabel.Tests
         [Fact]
         public void Single_print_off_deletes_only_the_per_dose_rules()
         {
+            Store("227801ASS", "0", "0", "전체");
+            Store("227801ASS", "0", "3", "세번");
             Open();
             Select("세파클러");
             Get<CheckBox>(form, "ck_use2").Checked = true;
@@ -137,10 +140,13 @@ namespace GLabel.Tests
             Get<TextBox>(form, "txt_용량").Text = "5";
             Get<TextBox>(form, "txt_횟수").Text = "3";
             Click("button2_Click");
-            Assert.Equal(new[] { "0/0/1", "5/3/1" }, Rules("227801ASS"));
+            Get<TextBox>(form, "txt_용량").Text = "";
+            Click("button2_Click");
+            Assert.Equal(new[] { "0/0/1", "0/3/1", "5/3/1" }, Rules("227801ASS"));
 
             single.Checked = false;
             Assert.Equal(new[] { "0/0/1" }, Rules("227801ASS"));
+            Assert.Equal("전체", Assert.Single(Sql("select contents from tbl_bokyak where code = @p0", "227801ASS").Cast<System.Data.DataRow>())[0]);
             Assert.False(Get<GroupBox>(form, "grp2").Enabled);
         }
 
@@ -214,7 +220,7 @@ namespace GLabel.Tests
         [Fact]
         public void Print_sends_the_sample_label_of_the_only_drug_found()
         {
-            Store("125201ATB", "0", "0", "속쓰림");
+            Store("125201ATB", "0", "0", "속쓰림", "", "", "", "", "", "1.2.3");
             Open();
             Select("알마게이트");
 

@@ -62,6 +62,15 @@ namespace GLabel.Tests
         }
 
         [Fact]
+        public void An_unknown_drug_or_an_unreadable_환산계수_still_prints()
+        {
+            Store("101301ASY", "0", "0", "", "", "", "", "", "", "1.2.3");
+
+            Assert.Contains("objtotal: 총9ml/3일분" + Environment.NewLine, Print("김환자", "641600190", "3", "3", "1"));
+            Assert.Contains("objhyoneng: / " + Environment.NewLine, Print("김환자", "000000000", "3", "3", "1"));
+        }
+
+        [Fact]
         public void Stored_texts_are_looked_up_by_code_then_ingredient_then_dose_and_times()
         {
             total total = new total();
@@ -113,10 +122,10 @@ namespace GLabel.Tests
         }
 
         [Fact]
-        public void Calculateage_gives_the_age_its_code_computes()
+        public void Calculateage_gives_the_age_in_whole_years()
         {
             string birth = DateTime.Now.AddYears(-7).AddDays(-10).ToString("yyyyMMdd");
-            Assert.Equal("08", new total().calculateage(birth));
+            Assert.Equal("07", new total().calculateage(birth));
         }
     }
 }

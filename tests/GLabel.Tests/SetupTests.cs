@@ -69,7 +69,10 @@ namespace GLabel.Tests
         public void Chosen_folder_is_stored_and_with_ocs_0_written_to_HYUP_ATC()
         {
             new IniFile("setup.ini").Write("ocs", "0", "기본설정");
+            new IniFile("setup.ini").Write("데이터경로", "/data", "기본설정");
             form.Show();
+            OpenedBy(() => Call(form, "btn_경로_Click", null, EventArgs.Empty));
+            Assert.Equal("/data", Ini("데이터경로", "기본설정"));
 
             OpenedBy(() => Call(form, "btn_경로_Click", null, EventArgs.Empty), dialog =>
             {
