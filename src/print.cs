@@ -38,7 +38,7 @@ namespace GLabel
                 doc.SetPrinter(printername, true);
                 doc.MarginBottom = 100;
                 doc.MarginTop = 100;
-                string yak = druginfo[1] ?? "";
+                string yak = druginfo[1];
                 if (yak!=null)
                 {
                     // Only the text before the first '(' is kept; a name with no '(' passes
@@ -101,7 +101,7 @@ namespace GLabel
           
                 // "건조시럽" is removed before "시럽" so the longer word goes out whole rather than
                 // leaving "건조".
-                yak = yak.Replace("건조시럽", "");
+                yak = (yak ?? "").Replace("건조시럽", "");
                 yak = yak.Replace("시럽", "");
                 yak = yak.Replace("현탁액", "");
                 yak = yak.Replace("밀리그람", "");
