@@ -126,15 +126,12 @@ namespace GLabel
 				this.combo1.Items.Add(fileInfo.FullName.Substring(directoryInfo.FullName.Length + 1));
 			}
 			IniFile iniFile = new IniFile("setup.ini");
-			string a = iniFile.Read("강제출력", "시럽설정");
-			bool flag = a == "1";
-			if (flag)
+			if (iniFile.Read("강제출력", "시럽설정") == "1")
 			{
 				this.ck2.Checked = true;
 			}
 			string b = iniFile.Read("횟수구분", "시럽설정");
-			bool flag2 = b == "0";
-			if (flag2)
+			if (b == "0")
 			{
 				this.radio4.Checked = true;
 			}
@@ -142,63 +139,43 @@ namespace GLabel
 			{
 				this.radio3.Checked = true;
 			}
-			string c = iniFile.Read("시럽출력", "시럽설정");
-			bool flag3 = c == "1";
-			if (flag3)
+			if (iniFile.Read("시럽출력", "시럽설정") == "1")
 			{
 				this.ck_시럽.Checked = true;
 			}
-			string d = iniFile.Read("패치출력", "시럽설정");
-			bool flag4 = d == "1";
-			if (flag4)
+			if (iniFile.Read("패치출력", "시럽설정") == "1")
 			{
 				this.ck_패치.Checked = true;
 			}
-			string e2 = iniFile.Read("안연고출력", "시럽설정");
-			bool flag5 = e2 == "1";
-			if (flag5)
+			if (iniFile.Read("안연고출력", "시럽설정") == "1")
 			{
 				this.ck_안연고.Checked = true;
 			}
-			string f = iniFile.Read("용액출력", "시럽설정");
-			bool flag6 = f == "1";
-			if (flag6)
+			if (iniFile.Read("용액출력", "시럽설정") == "1")
 			{
 				this.ck_용액.Checked = true;
 			}
-			string g = iniFile.Read("연고출력", "시럽설정");
-			bool flag7 = g == "1";
-			if (flag7)
+			if (iniFile.Read("연고출력", "시럽설정") == "1")
 			{
 				this.ck_연고.Checked = true;
 			}
-			string h = iniFile.Read("크림출력", "시럽설정");
-			bool flag8 = h == "1";
-			if (flag8)
+			if (iniFile.Read("크림출력", "시럽설정") == "1")
 			{
 				this.ck_크림.Checked = true;
 			}
-			string src = iniFile.Read("좌제출력", "시럽설정");
-			bool flag9 = src == "1";
-			if (flag9)
+			if (iniFile.Read("좌제출력", "시럽설정") == "1")
 			{
 				this.ck_좌제.Checked = true;
 			}
-			string src2 = iniFile.Read("로션출력", "시럽설정");
-			bool flag10 = src2 == "1";
-			if (flag10)
+			if (iniFile.Read("로션출력", "시럽설정") == "1")
 			{
 				this.ck_로션.Checked = true;
 			}
-			string src3 = iniFile.Read("점안액출력", "시럽설정");
-			bool flag11 = src3 == "1";
-			if (flag11)
+			if (iniFile.Read("점안액출력", "시럽설정") == "1")
 			{
 				this.ck_점안액.Checked = true;
 			}
-			string src4 = iniFile.Read("스프레이출력", "시럽설정");
-			bool flag12 = src4 == "1";
-			if (flag12)
+			if (iniFile.Read("스프레이출력", "시럽설정") == "1")
 			{
 				this.ck_스프레이.Checked = true;
 			}
@@ -238,8 +215,7 @@ namespace GLabel
 			{
 				foreach (DataRow dataRow in rows)
 				{
-					bool flag = this.txtarray[i].Tag.ToString() == dataRow["gubun"].ToString();
-					if (flag)
+					if (this.txtarray[i].Tag.ToString() == dataRow["gubun"].ToString())
 					{
 						array[i] = dataRow["contents"].ToString();
 					}
@@ -259,8 +235,7 @@ namespace GLabel
 			string text = this.combo1.Text;
 			// With no selection or an empty combo text, basic.lbx is used. Item names from the
 			// list lack the leading backslash the path join needs.
-			bool flag = text == "" || this.combo1.SelectedIndex < 0;
-			if (flag)
+			if (text == "" || this.combo1.SelectedIndex < 0)
 			{
 				text = "\\basic.lbx";
 			}
@@ -271,21 +246,18 @@ namespace GLabel
 			src += text;
 			global::bpac.DocumentClass documentClass = new global::bpac.DocumentClass();
 			string[] array = this.내역조회();
-			bool flag2 = documentClass.Open(src);
-			if (flag2)
+			if (documentClass.Open(src))
 			{
 				total total = new total();
 				string b = "약품명";
 				string text2 = "";
 				// The current row is read whenever there is one. With no rows, the name and code
 				// defaults are used.
-				bool flag3 = this.grid1.Rows.Count > 0;
-				if (flag3)
+				if (this.grid1.Rows.Count > 0)
 				{
 					b = this.grid1.Rows[this.grid1.CurrentCell.RowIndex].Cells[2].Value.ToString();
 				}
-				bool flag4 = this.grid1.Rows.Count > 0;
-				if (flag4)
+				if (this.grid1.Rows.Count > 0)
 				{
 					text2 = this.grid1.Rows[this.grid1.CurrentCell.RowIndex].Cells[0].Value.ToString();
 				}
@@ -308,55 +280,45 @@ namespace GLabel
 				string text13 = "일분";
 				// The unit typed on screen overrides the looked-up unit, and a stored unit
 				// (array[2]) overrides both.
-				bool flag5 = this.txt_단위.Text != "";
-				if (flag5)
+				if (this.txt_단위.Text != "")
 				{
 					text5 = this.txt_단위.Text;
 				}
-				bool radio = this.radio3.Checked;
-				if (radio)
+				if (this.radio3.Checked)
 				{
 					text4 = "1일 3회";
 				}
-				bool flag38 = array[0] != null && array[0] != "";
-				if (flag38)
+				if (array[0] != null && array[0] != "")
 				{
 					text11 = array[0];
 				}
-				bool flag39 = array[1] != null && array[1] != "";
-				if (flag39)
+				if (array[1] != null && array[1] != "")
 				{
 					// A stored dose also marks empty2, which later forces the objyong unit back to
 					// array[2].
 					text6 = (empty2 = array[1]);
 				}
-				bool flag40 = array[2] != null && array[2] != "";
-				if (flag40)
+				if (array[2] != null && array[2] != "")
 				{
 					text5 = array[2];
 				}
-				bool flag41 = array[3] != null && array[3] != "";
-				if (flag41)
+				if (array[3] != null && array[3] != "")
 				{
 					text4 = array[3];
 				}
-				bool flag42 = array[4] != null && array[4] != "";
-				if (flag42)
+				if (array[4] != null && array[4] != "")
 				{
 					text8 = array[4];
 				}
-				bool flag43 = array[5] != null && array[5] != "";
-				if (flag43)
+				if (array[5] != null && array[5] != "")
 				{
 					empty6 = array[5];
 				}
-				bool flag44 = array[6] != null && array[6] != "";
-				if (flag44)
+				if (array[6] != null && array[6] != "")
 				{
 					empty8 = array[6];
 				}
-				bool flag45 = array[7] != null && array[7] != "";
-				if (flag45)
+				if (array[7] != null && array[7] != "")
 				{
 					text7 = array[7];
 				}
@@ -364,8 +326,7 @@ namespace GLabel
 				// spelling.
 				documentClass.GetObject("objName").Text = "홍길동";
 				documentClass.GetObject("objhyoneng").Text = text11 + "/ " + b;
-				bool flag48 = double.TryParse(empty8, out _);
-				if (flag48)
+				if (double.TryParse(empty8, out _))
 				{
 					empty9 = "(" + (Convert.ToDouble(text10) * Convert.ToDouble(empty8)).ToString() + ")";
 				}
@@ -381,16 +342,14 @@ namespace GLabel
 					text13,
 					empty9
 				});
-				bool flag49 = empty2 != "";
-				if (flag49)
+				if (empty2 != "")
 				{
 					text5 = array[2];
 				}
 				documentClass.GetObject("objyong").Text = text6 + text5;
 				documentClass.GetObject("objhoi").Text = text4;
 				documentClass.GetObject("objbogwan").Text = text8;
-				bool flag50 = empty6 != "";
-				if (flag50)
+				if (empty6 != "")
 				{
 					text9 = empty6;
 				}
@@ -400,8 +359,7 @@ namespace GLabel
 				documentClass.GetObject("objexp").Text = "사용기한:" + value2.ToShortDateString();
 				documentClass.GetObject("ObjCompnay").Text = text9;
 				documentClass.Export(global::bpac.ExportType.bexBmp, this.txtfolder + "temp.bmp", 300);
-				bool flag51 = printsel != "0";
-				if (flag51)
+				if (printsel != "0")
 				{
 					documentClass.StartPrint("", global::bpac.PrintOptionConstants.bpoDefault);
 					documentClass.PrintOut(1, global::bpac.PrintOptionConstants.bpoAutoCut);
@@ -447,8 +405,7 @@ namespace GLabel
 		private void button1_Click(object sender, EventArgs e)
 		{
 			string text = this.txt1.Text;
-			bool flag = text.Trim().Length < 1;
-			if (!flag)
+			if (text.Trim().Length > 0)
 			{
 				dbcon dbcon = new dbcon();
 				string text2 = "select  * from tbl_drug where ETCName like '%" + SqlText(text) + "%' order by ETCName asc";
@@ -504,8 +461,7 @@ namespace GLabel
 
 		private void txt1_KeyDown(object sender, KeyEventArgs e)
 		{
-			bool flag = e.KeyCode == Keys.Return;
-			if (flag)
+			if (e.KeyCode == Keys.Return)
 			{
 				this.button1_Click(null, null);
 			}
@@ -584,29 +540,25 @@ namespace GLabel
 		/// </summary>
 		private void 시럽전체출력체크()
 		{
-			bool flag = this.grid1.Rows.Count < 1;
-			if (!flag)
+			if (this.grid1.Rows.Count > 0)
 			{
 				string sql = null;
 				string text = null;
 				// The key is the ingredient code in 성분별 mode (radio1) and the drug code otherwise.
 				text = this.grid1.Rows[this.grid1.CurrentCell.RowIndex].Cells[0].Value.ToString();
-				bool isChecked = this.radio1.Checked;
-				if (isChecked)
+				if (this.radio1.Checked)
 				{
 					text = this.grid1.Rows[this.grid1.CurrentCell.RowIndex].Cells[1].Value.ToString();
 				}
 				dbcon dbcon = new dbcon();
 				this.grp1.Enabled = true;
-				bool flag2 = this.ck_use2.CheckState == CheckState.Checked;
-				if (flag2)
+				if (this.ck_use2.CheckState == CheckState.Checked)
 				{
 					this.grp3.Enabled = true;
 					this.ck_use3.Enabled = true;
 					sql = "select * from tbl_print where code = '" + SqlText(text) + "' and yongryang ='0' and hoi ='0'";
 					DataRowCollection rows = dbcon.GetData(sql, "main.mdb");
-					bool flag3 = rows.Count < 1;
-					if (flag3)
+					if (rows.Count < 1)
 					{
 						sql = string.Format("INSERT INTO tbl_print (code,yongryang,hoi,gubun) VALUES ({0}, {1}, {2}, {3})", new object[]
 						{
@@ -637,8 +589,7 @@ namespace GLabel
 						{
 							Console.WriteLine(dataRow["gubun"].ToString());
 							Console.WriteLine(this.txtarray[i].Tag.ToString());
-							bool flag4 = this.txtarray[i].Tag.ToString() == dataRow["gubun"].ToString();
-							if (flag4)
+							if (this.txtarray[i].Tag.ToString() == dataRow["gubun"].ToString())
 							{
 								this.txtarray[i].Text = dataRow["contents"].ToString();
 							}
@@ -648,8 +599,7 @@ namespace GLabel
 				else
 				{
 					this.ck_use3.Enabled = false;
-					bool flag5 = !this.삭제구분;
-					if (!flag5)
+					if (this.삭제구분)
 					{
 						sql = "delete * from tbl_print where code = '" + SqlText(text) + "'";
 						dbcon.update(sql, "main.mdb");
@@ -688,8 +638,7 @@ namespace GLabel
 			// Same key rule as elsewhere: the ingredient code when radio1 is checked, otherwise
 			// the drug code.
 			text2 = this.grid1.Rows[this.grid1.CurrentCell.RowIndex].Cells[0].Value.ToString();
-			bool isChecked = this.radio1.Checked;
-			if (isChecked)
+			if (this.radio1.Checked)
 			{
 				text2 = this.grid1.Rows[this.grid1.CurrentCell.RowIndex].Cells[1].Value.ToString();
 			}
@@ -734,25 +683,21 @@ namespace GLabel
 			string text4 = "0";
 			string text5 = "1";
 			text2 = this.grid1.Rows[this.grid1.CurrentCell.RowIndex].Cells[0].Value.ToString();
-			bool isChecked = this.radio1.Checked;
-			if (isChecked)
+			if (this.radio1.Checked)
 			{
 				text2 = this.grid1.Rows[this.grid1.CurrentCell.RowIndex].Cells[1].Value.ToString();
 			}
-			bool flag = this.txt_용량.Text != "";
-			if (flag)
+			if (this.txt_용량.Text != "")
 			{
 				text3 = this.txt_용량.Text;
 			}
-			bool flag2 = this.txt_횟수.Text != "";
-			if (flag2)
+			if (this.txt_횟수.Text != "")
 			{
 				text4 = this.txt_횟수.Text;
 			}
 			// combo2 index 0 (출력) or no selection stores gubun "1". Index 1 or later (미출력 or
 			// blank) stores "0".
-			bool flag3 = this.combo2.SelectedIndex >= 1;
-			if (flag3)
+			if (this.combo2.SelectedIndex >= 1)
 			{
 				text5 = "0";
 			}
@@ -800,13 +745,11 @@ namespace GLabel
 			text2 = this.grid2.Rows[this.grid2.CurrentCell.RowIndex].Cells[2].Value.ToString();
 			text3 = this.grid2.Rows[this.grid2.CurrentCell.RowIndex].Cells[3].Value.ToString();
 			// Any status other than 출력 is treated as not printed.
-			bool flag = this.grid2.Rows[this.grid2.CurrentCell.RowIndex].Cells[4].Value.ToString() != "출력";
-			if (flag)
+			if (this.grid2.Rows[this.grid2.CurrentCell.RowIndex].Cells[4].Value.ToString() != "출력")
 			{
 				text4 = "1";
 			}
-			bool flag2 = text2 == "전체출력";
-			if (flag2)
+			if (text2 == "전체출력")
 			{
 				text2 = (text3 = "0");
 			}
@@ -855,8 +798,7 @@ namespace GLabel
 				{
 					Console.WriteLine(dataRow["gubun"].ToString());
 					Console.WriteLine(this.txtarray[i].Tag.ToString());
-					bool flag3 = this.txtarray[i].Tag.ToString() == dataRow["gubun"].ToString();
-					if (flag3)
+					if (this.txtarray[i].Tag.ToString() == dataRow["gubun"].ToString())
 					{
 						this.txtarray[i].Text = dataRow["contents"].ToString();
 					}
@@ -883,14 +825,12 @@ namespace GLabel
 			dbcon dbcon = new dbcon();
 			string sql = "select * from tbl_print where code = '" + SqlText(text) + "'";
 			DataRowCollection rows = dbcon.GetData(sql, "main.mdb");
-			bool flag = rows.Count > 0;
-			if (flag)
+			if (rows.Count > 0)
 			{
 				text5 = text;
 				this.radio2.Checked = true;
 			}
-			bool flag2 = text2 == "";
-			if (flag2)
+			if (text2 == "")
 			{
 				text5 = text;
 				this.radio2.Checked = true;
@@ -900,8 +840,7 @@ namespace GLabel
 			string[,] array = new string[rows2.Count, 5];
 			this.코드.Text = text5;
 			int num = -1;
-			bool flag3 = rows2.Count > 0;
-			if (flag3)
+			if (rows2.Count > 0)
 			{
 				// Setting Checked fires ck_use2_CheckedChanged, which inserts the 0/0 row if it is
 				// missing.
@@ -918,8 +857,7 @@ namespace GLabel
 				array[num, 2] = dataRow["yongryang"].ToString();
 				array[num, 3] = dataRow["hoi"].ToString();
 				array[num, 4] = dataRow["gubun"].ToString();
-				bool flag4 = array[num, 4] == "0";
-				if (flag4)
+				if (array[num, 4] == "0")
 				{
 					text6 = "미출력";
 				}
@@ -927,8 +865,7 @@ namespace GLabel
 				text4 = array[num, 3];
 				// 0/0 is the catch-all rule. Any other pair means per-dose rules exist, so 개별출력 is
 				// checked.
-				bool flag5 = array[num, 2] == "0" && array[num, 3] == "0";
-				if (flag5)
+				if (array[num, 2] == "0" && array[num, 3] == "0")
 				{
 					text4 = (text3 = "전체출력");
 				}
@@ -965,14 +902,12 @@ namespace GLabel
 			dbcon dbcon = new dbcon();
 			text6 = "select * from tbl_print where code = '" + SqlText(text) + "'";
 			DataRowCollection rows = dbcon.GetData(text6, "main.mdb");
-			bool flag = rows.Count > 0;
-			if (flag)
+			if (rows.Count > 0)
 			{
 				text5 = text;
 				this.radio2.Checked = true;
 			}
-			bool isChecked = this.ck_use3.Checked;
-			if (isChecked)
+			if (this.ck_use3.Checked)
 			{
 				this.grp2.Enabled = true;
 				text6 = "select * from tbl_print where code = '" + SqlText(text5) + "'";
@@ -990,15 +925,13 @@ namespace GLabel
 					array[num, 2] = dataRow["yongryang"].ToString();
 					array[num, 3] = dataRow["hoi"].ToString();
 					array[num, 4] = dataRow["gubun"].ToString();
-					bool flag2 = array[num, 4] == "0";
-					if (flag2)
+					if (array[num, 4] == "0")
 					{
 						text7 = "미출력";
 					}
 					text3 = array[num, 2];
 					text4 = array[num, 3];
-					bool flag3 = array[num, 2] == "0" && array[num, 3] == "0";
-					if (flag3)
+					if (array[num, 2] == "0" && array[num, 3] == "0")
 					{
 						// Setting these boxes from inside their own handler re-enters their change
 						// handlers.
@@ -1024,8 +957,7 @@ namespace GLabel
 			else
 			{
 				this.grp2.Enabled = false;
-				bool flag4 = !this.삭제구분;
-				if (!flag4)
+				if (this.삭제구분)
 				{
 					text6 = "delete * from tbl_print where code = '" + SqlText(text5) + "' and (yongryang <> '0' or hoi <> '0')";
 					dbcon.update(text6, "main.mdb");
@@ -1057,8 +989,7 @@ namespace GLabel
 			text3 = this.용량.Text;
 			text4 = this.횟수.Text;
 			dbcon dbcon = new dbcon();
-			bool isChecked = this.radio2.Checked;
-			if (isChecked)
+			if (this.radio2.Checked)
 			{
 				text5 = text;
 			}
@@ -1095,8 +1026,7 @@ namespace GLabel
 		{
 			IniFile iniFile = new IniFile("setup.ini");
 			string value = "0";
-			bool isChecked = this.radio4.Checked;
-			if (isChecked)
+			if (this.radio4.Checked)
 			{
 				value = "0";
 			}
@@ -1108,8 +1038,7 @@ namespace GLabel
 		{
 			IniFile iniFile = new IniFile("setup.ini");
 			string value = "0";
-			bool isChecked = this.radio3.Checked;
-			if (isChecked)
+			if (this.radio3.Checked)
 			{
 				value = "1";
 			}
@@ -1120,8 +1049,7 @@ namespace GLabel
 		{
 			IniFile iniFile = new IniFile("setup.ini");
 			string value = "0";
-			bool isChecked = this.ck2.Checked;
-			if (isChecked)
+			if (this.ck2.Checked)
 			{
 				value = "1";
 			}
@@ -1147,8 +1075,7 @@ namespace GLabel
 		{
 			IniFile iniFile = new IniFile("setup.ini");
 			string value = "0";
-			bool isChecked = this.ck_시럽.Checked;
-			if (isChecked)
+			if (this.ck_시럽.Checked)
 			{
 				value = "1";
 			}
@@ -1159,8 +1086,7 @@ namespace GLabel
 		{
 			IniFile iniFile = new IniFile("setup.ini");
 			string value = "0";
-			bool isChecked = this.ck_패치.Checked;
-			if (isChecked)
+			if (this.ck_패치.Checked)
 			{
 				value = "1";
 			}
@@ -1171,8 +1097,7 @@ namespace GLabel
 		{
 			IniFile iniFile = new IniFile("setup.ini");
 			string value = "0";
-			bool isChecked = this.ck_안연고.Checked;
-			if (isChecked)
+			if (this.ck_안연고.Checked)
 			{
 				value = "1";
 			}
@@ -1183,8 +1108,7 @@ namespace GLabel
 		{
 			IniFile iniFile = new IniFile("setup.ini");
 			string value = "0";
-			bool isChecked = this.ck_용액.Checked;
-			if (isChecked)
+			if (this.ck_용액.Checked)
 			{
 				value = "1";
 			}
@@ -1195,8 +1119,7 @@ namespace GLabel
 		{
 			IniFile iniFile = new IniFile("setup.ini");
 			string value = "0";
-			bool isChecked = this.ck_연고.Checked;
-			if (isChecked)
+			if (this.ck_연고.Checked)
 			{
 				value = "1";
 			}
@@ -1207,8 +1130,7 @@ namespace GLabel
 		{
 			IniFile iniFile = new IniFile("setup.ini");
 			string value = "0";
-			bool isChecked = this.ck_크림.Checked;
-			if (isChecked)
+			if (this.ck_크림.Checked)
 			{
 				value = "1";
 			}
@@ -1219,8 +1141,7 @@ namespace GLabel
 		{
 			IniFile iniFile = new IniFile("setup.ini");
 			string value = "0";
-			bool isChecked = this.ck_좌제.Checked;
-			if (isChecked)
+			if (this.ck_좌제.Checked)
 			{
 				value = "1";
 			}
@@ -1231,8 +1152,7 @@ namespace GLabel
 		{
 			IniFile iniFile = new IniFile("setup.ini");
 			string value = "0";
-			bool isChecked = this.ck_로션.Checked;
-			if (isChecked)
+			if (this.ck_로션.Checked)
 			{
 				value = "1";
 			}
@@ -1243,8 +1163,7 @@ namespace GLabel
 		{
 			IniFile iniFile = new IniFile("setup.ini");
 			string value = "0";
-			bool isChecked = this.ck_점안액.Checked;
-			if (isChecked)
+			if (this.ck_점안액.Checked)
 			{
 				value = "1";
 			}
@@ -1255,8 +1174,7 @@ namespace GLabel
 		{
 			IniFile iniFile = new IniFile("setup.ini");
 			string value = "0";
-			bool isChecked = this.ck_스프레이.Checked;
-			if (isChecked)
+			if (this.ck_스프레이.Checked)
 			{
 				value = "1";
 			}
@@ -1264,8 +1182,7 @@ namespace GLabel
 		}
 		private void txt_계수_KeyPress(object sender, KeyPressEventArgs e)
 		{
-			bool flag = !char.IsDigit(e.KeyChar) && e.KeyChar != '.' && e.KeyChar != Convert.ToChar(Keys.Back);
-			if (flag)
+			if (!char.IsDigit(e.KeyChar) && e.KeyChar != '.' && e.KeyChar != Convert.ToChar(Keys.Back))
 			{
 				e.Handled = true;
 			}
@@ -1276,8 +1193,7 @@ namespace GLabel
 		/// </summary>
 		private void txt_기한_KeyPress(object sender, KeyPressEventArgs e)
 		{
-			bool flag = !char.IsDigit(e.KeyChar) && e.KeyChar != Convert.ToChar(Keys.Back);
-			if (flag)
+			if (!char.IsDigit(e.KeyChar) && e.KeyChar != Convert.ToChar(Keys.Back))
 			{
 				e.Handled = true;
 			}
@@ -1288,11 +1204,9 @@ namespace GLabel
 		/// </summary>
 		private void radio1_CheckedChanged(object sender, EventArgs e)
 		{
-			bool isChecked = this.radio2.Checked;
-			if (!isChecked)
+			if (!this.radio2.Checked)
 			{
-				bool isChecked2 = this.ck_use2.Checked;
-				if (isChecked2)
+				if (this.ck_use2.Checked)
 				{
 					this.ck_use2.Checked = false;
 				}
@@ -1300,11 +1214,9 @@ namespace GLabel
 		}
 		private void radio2_CheckedChanged(object sender, EventArgs e)
 		{
-			bool isChecked = this.radio2.Checked;
-			if (isChecked)
+			if (this.radio2.Checked)
 			{
-				bool isChecked2 = this.ck_use2.Checked;
-				if (isChecked2)
+				if (this.ck_use2.Checked)
 				{
 					this.ck_use2.Checked = false;
 				}
@@ -1312,8 +1224,7 @@ namespace GLabel
 		}
 		protected override void Dispose(bool disposing)
 		{
-			bool flag = disposing && this.components != null;
-			if (flag)
+			if (disposing && this.components != null)
 			{
 				this.components.Dispose();
 			}
