@@ -4,6 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using System.IO;
+using bpac;
 
 namespace GLabel
 {
@@ -231,138 +232,128 @@ namespace GLabel
 		/// </summary>
 		private void bmpout(string printsel)
 		{
-			string src = this.txtfolder;
-			string text = this.combo1.Text;
+			string path = this.txtfolder;
+			string filename = this.combo1.Text;
 			// With no selection or an empty combo text, basic.lbx is used. Item names from the
 			// list lack the leading backslash the path join needs.
-			if (text == "" || this.combo1.SelectedIndex < 0)
+			if (filename == "" || this.combo1.SelectedIndex < 0)
 			{
-				text = "\\basic.lbx";
+				filename = "\\basic.lbx";
 			}
-			else if (!text.StartsWith("\\"))
+			else if (!filename.StartsWith("\\"))
 			{
-				text = "\\" + text;
+				filename = "\\" + filename;
 			}
-			src += text;
-			global::bpac.DocumentClass documentClass = new global::bpac.DocumentClass();
-			string[] array = this.내역조회();
-			if (documentClass.Open(src))
+			path += filename;
+			DocumentClass documentClass = new DocumentClass();
+			string[] nae = this.내역조회();
+			if (documentClass.Open(path))
 			{
 				total total = new total();
-				string b = "약품명";
-				string text2 = "";
+				string yak = "약품명";
+				string drugcode = "";
 				// The current row is read whenever there is one. With no rows, the name and code
 				// defaults are used.
 				if (this.grid1.Rows.Count > 0)
 				{
-					b = this.grid1.Rows[this.grid1.CurrentCell.RowIndex].Cells[2].Value.ToString();
+					yak = this.grid1.Rows[this.grid1.CurrentCell.RowIndex].Cells[2].Value.ToString();
 				}
 				if (this.grid1.Rows.Count > 0)
 				{
-					text2 = this.grid1.Rows[this.grid1.CurrentCell.RowIndex].Cells[0].Value.ToString();
+					drugcode = this.grid1.Rows[this.grid1.CurrentCell.RowIndex].Cells[0].Value.ToString();
 				}
-				string[] array2 = total.기본약품정보조회(text2);
-				string text4 = "아침,점심,저녁";
+				string[] druginfo = total.기본약품정보조회(drugcode);
+				string hoiyong = "아침,점심,저녁";
 				// total's lookups are keyed by the drug code. Index 2 feeds the default unit and
 				// index 3 the default efficacy text; stored texts below override them.
-				string text5 = total.기본단위조회(array2[2]);
-				string text6 = "1";
-				string empty8 = "";
-				string empty9 = "";
-				string text7 = "30";
-				string empty6 = "";
-				string text8 = "실온보관";
-				string text9 = "예시약국";
-				string text10 = "9";
-				string text11 = array2[3];
-				string text12 = "3";
-				string empty2 = "";
-				string text13 = "일분";
+				string danwi = total.기본단위조회(druginfo[2]);
+				string yak_watt = "1";
+				string only_watt = "";
+				string hyp_bogyu = "";
+				string days = "30";
+				string db_galank = "";
+				string bogwan = "실온보관";
+				string company = "예시약국";
+				string total_watt = "9";
+				string hyoneng = druginfo[3];
+				string ilsu = "3";
+				string yak_danwi = "";
+				string danwi_task = "일분";
 				// The unit typed on screen overrides the looked-up unit, and a stored unit
-				// (array[2]) overrides both.
+				// (nae[2]) overrides both.
 				if (this.txt_단위.Text != "")
 				{
-					text5 = this.txt_단위.Text;
+					danwi = this.txt_단위.Text;
 				}
 				if (this.radio3.Checked)
 				{
-					text4 = "1일 3회";
+					hoiyong = "1일 3회";
 				}
-				if (array[0] != null && array[0] != "")
+				if (nae[0] != null && nae[0] != "")
 				{
-					text11 = array[0];
+					hyoneng = nae[0];
 				}
-				if (array[1] != null && array[1] != "")
+				if (nae[1] != null && nae[1] != "")
 				{
-					// A stored dose also marks empty2, which later forces the objyong unit back to
-					// array[2].
-					text6 = (empty2 = array[1]);
+					// A stored dose also marks yak_danwi, which later forces the objyong unit back to
+					// nae[2].
+					yak_watt = yak_danwi = nae[1];
 				}
-				if (array[2] != null && array[2] != "")
+				if (nae[2] != null && nae[2] != "")
 				{
-					text5 = array[2];
+					danwi = nae[2];
 				}
-				if (array[3] != null && array[3] != "")
+				if (nae[3] != null && nae[3] != "")
 				{
-					text4 = array[3];
+					hoiyong = nae[3];
 				}
-				if (array[4] != null && array[4] != "")
+				if (nae[4] != null && nae[4] != "")
 				{
-					text8 = array[4];
+					bogwan = nae[4];
 				}
-				if (array[5] != null && array[5] != "")
+				if (nae[5] != null && nae[5] != "")
 				{
-					empty6 = array[5];
+					db_galank = nae[5];
 				}
-				if (array[6] != null && array[6] != "")
+				if (nae[6] != null && nae[6] != "")
 				{
-					empty8 = array[6];
+					only_watt = nae[6];
 				}
-				if (array[7] != null && array[7] != "")
+				if (nae[7] != null && nae[7] != "")
 				{
-					text7 = array[7];
+					days = nae[7];
 				}
 				// Every GetObject name here must exist in the template, including the "ObjCompnay"
 				// spelling.
 				documentClass.GetObject("objName").Text = "홍길동";
-				documentClass.GetObject("objhyoneng").Text = text11 + "/ " + b;
-				if (double.TryParse(empty8, out _))
+				documentClass.GetObject("objhyoneng").Text = hyoneng + "/ " + yak;
+				if (double.TryParse(only_watt, out _))
 				{
-					empty9 = "(" + (Convert.ToDouble(text10) * Convert.ToDouble(empty8)).ToString() + ")";
+					hyp_bogyu = "(" + (Convert.ToDouble(total_watt) * Convert.ToDouble(only_watt)) + ")";
 				}
 				// Produces text such as "총9ml/3일분(22.5)": count, unit, "/", days, 일분, then the
 				// optional conversion.
-				documentClass.GetObject("objtotal").Text = string.Concat(new string[]
+				documentClass.GetObject("objtotal").Text = "총" + total_watt + danwi + "/" + ilsu + danwi_task + hyp_bogyu;
+				if (yak_danwi != "")
 				{
-					"총",
-					text10,
-					text5,
-					"/",
-					text12,
-					text13,
-					empty9
-				});
-				if (empty2 != "")
-				{
-					text5 = array[2];
+					danwi = nae[2];
 				}
-				documentClass.GetObject("objyong").Text = text6 + text5;
-				documentClass.GetObject("objhoi").Text = text4;
-				documentClass.GetObject("objbogwan").Text = text8;
-				if (empty6 != "")
+				documentClass.GetObject("objyong").Text = yak_watt + danwi;
+				documentClass.GetObject("objhoi").Text = hoiyong;
+				documentClass.GetObject("objbogwan").Text = bogwan;
+				if (db_galank != "")
 				{
-					text9 = empty6;
+					company = db_galank;
 				}
 				// Expiry = today + stored days (default 30). The days box accepts digits and
 				// backspace only, so the value stays a whole number.
-				DateTime value2 = DateTime.Now.AddDays(Convert.ToDouble(text7));
-				documentClass.GetObject("objexp").Text = "사용기한:" + value2.ToShortDateString();
-				documentClass.GetObject("ObjCompnay").Text = text9;
-				documentClass.Export(global::bpac.ExportType.bexBmp, this.txtfolder + "temp.bmp", 300);
+				documentClass.GetObject("objexp").Text = "사용기한:" + DateTime.Now.AddDays(Convert.ToDouble(days)).ToShortDateString();
+				documentClass.GetObject("ObjCompnay").Text = company;
+				documentClass.Export(ExportType.bexBmp, this.txtfolder + "temp.bmp", 300);
 				if (printsel != "0")
 				{
-					documentClass.StartPrint("", global::bpac.PrintOptionConstants.bpoDefault);
-					documentClass.PrintOut(1, global::bpac.PrintOptionConstants.bpoAutoCut);
+					documentClass.StartPrint("", PrintOptionConstants.bpoDefault);
+					documentClass.PrintOut(1, PrintOptionConstants.bpoAutoCut);
 					documentClass.EndPrint();
 				}
 				documentClass.Close();
