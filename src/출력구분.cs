@@ -562,7 +562,6 @@ namespace GLabel
 					}
 					sql = "select * from tbl_bokyak where code = '" + SqlText(text) + "' and yongryang ='0' and hoisu ='0'";
 					DataRowCollection rows2 = dbcon.GetData(sql, "main.mdb");
-					int count = rows2.Count;
 					this.txtarray = new TextBox[]
 					{
 						this.txt_효능,
@@ -746,7 +745,7 @@ namespace GLabel
 			}
 			this.txt_용량.Text = (this.용량.Text = text2);
 			this.txt_횟수.Text = (this.횟수.Text = text3);
-			this.combo2.SelectedIndex = (int)Convert.ToInt16(text4);
+			this.combo2.SelectedIndex = Convert.ToInt16(text4);
 			this.grp1.Enabled = true;
 			this.grp1.Text = string.Concat(new string[]
 			{
@@ -768,7 +767,6 @@ namespace GLabel
 			});
 			DataRowCollection rows = dbcon.GetData(sql, "main.mdb");
 			this.코드.Text = text;
-			int count = rows.Count;
 			this.txtarray = new TextBox[]
 			{
 				this.txt_효능,
@@ -807,9 +805,9 @@ namespace GLabel
 		/// </summary>
 		private void 전체라벨출력조회()
 		{
-			int currentCell = this.grid1.CurrentCell.RowIndex;
-			string text = this.grid1.Rows[currentCell].Cells[0].Value.ToString();
-			string text2 = this.grid1.Rows[currentCell].Cells[1].Value.ToString();
+			int row = this.grid1.CurrentCell.RowIndex;
+			string text = this.grid1.Rows[row].Cells[0].Value.ToString();
+			string text2 = this.grid1.Rows[row].Cells[1].Value.ToString();
 			string text3 = null;
 			string text4 = null;
 			string text5 = text2;
@@ -883,9 +881,9 @@ namespace GLabel
 		/// </summary>
 		private void ck_use3_CheckedChanged(object sender, EventArgs e)
 		{
-			int currentCell = this.grid1.CurrentCell.RowIndex;
-			string text = this.grid1.Rows[currentCell].Cells[0].Value.ToString();
-			string text2 = this.grid1.Rows[currentCell].Cells[1].Value.ToString();
+			int row = this.grid1.CurrentCell.RowIndex;
+			string text = this.grid1.Rows[row].Cells[0].Value.ToString();
+			string text2 = this.grid1.Rows[row].Cells[1].Value.ToString();
 			string text3 = null;
 			string text4 = null;
 			string text5 = text2;
@@ -970,9 +968,9 @@ namespace GLabel
 		/// </summary>
 		private void button3_Click(object sender, EventArgs e)
 		{
-			int currentCell = this.grid1.CurrentCell.RowIndex;
-			string text = this.grid1.Rows[currentCell].Cells[0].Value.ToString();
-			string text2 = this.grid1.Rows[currentCell].Cells[1].Value.ToString();
+			int row = this.grid1.CurrentCell.RowIndex;
+			string text = this.grid1.Rows[row].Cells[0].Value.ToString();
+			string text2 = this.grid1.Rows[row].Cells[1].Value.ToString();
 			string text3 = null;
 			string text4 = null;
 			string text5 = text2;
