@@ -26,10 +26,10 @@ namespace GLabel
             }
             txtfolder = txtfolder + "\\" + filename;
             DocumentClass doc = new DocumentClass();
-            total window2 = new total();
+            total total = new total();
             
-            string[] druginfo = window2.기본약품정보조회(내역[2]);
-            string[] nae = window2.내역조회(내역1, druginfo[2]);
+            string[] druginfo = total.기본약품정보조회(내역[2]);
+            string[] nae = total.내역조회(내역1, druginfo[2]);
           
             // If the template file cannot be opened, nothing is printed and no error is raised
             // here.
@@ -46,8 +46,8 @@ namespace GLabel
                     string[] yak_temp = yak.Split('(');
                     yak = yak_temp[0];
                 }
-                string hoiyong = window2.횟수별용법조회(내역[4]);
-                string danwi = window2.기본단위조회(druginfo[2]);
+                string hoiyong = total.횟수별용법조회(내역[4]);
+                string danwi = total.기본단위조회(druginfo[2]);
                 String yak_watt = 내역[5];
                 string only_watt = "";
                 string hyp_bogyu = "";
@@ -60,14 +60,14 @@ namespace GLabel
                 string company ="";
                 company = myIni.Read("약국명", "기본설정");
                 string total_watt=(System.Convert.ToDouble(내역[3])*System.Convert.ToDouble(내역[4])*System.Convert.ToDouble(내역[5])).ToString();//용량 1일 봉투수
-                string phone = druginfo[3];
-                string yongryang = 내역[3];
+                string hyoneng = druginfo[3];
+                string ilsu = 내역[3];
                 string yak_danwi = "";
                 string danwi_task = "일분";
                 //DB에서 가져온 정보 if 비었을경우 기본값 처리
                 if (nae[0] != null && nae[0] != "")
                 {
-                    phone = nae[0];   
+                    hyoneng = nae[0];   
                 }
                 if (nae[1] != null && nae[1] != "")
                 {
@@ -109,7 +109,7 @@ namespace GLabel
                 yak = yak.Replace("캡슐", "");
                 
                 doc.GetObject("objName").Text = 환자정보[0];
-                doc.GetObject("objhyoneng").Text = phone + "/ " + yak;
+                doc.GetObject("objhyoneng").Text = hyoneng + "/ " + yak;
                 if (double.TryParse(only_watt, out _))
                 {
                     // The bracketed figure is the total times only_watt; a total of 30 and
@@ -117,7 +117,7 @@ namespace GLabel
                     hyp_bogyu = "(" + (System.Convert.ToDouble(total_watt) * System.Convert.ToDouble(only_watt)) + ")";
                 }
            
-                doc.GetObject("objtotal").Text = "총"+total_watt+danwi+"/"+yongryang+danwi_task+hyp_bogyu;
+                doc.GetObject("objtotal").Text = "총"+total_watt+danwi+"/"+ilsu+danwi_task+hyp_bogyu;
                 if (yak_danwi != "")
                 {
                     danwi = nae[2];
